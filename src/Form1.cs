@@ -95,7 +95,7 @@ namespace Nokia_X_Flasher
 			
 			ProgressBar1.Value = 0;
 			ProgressBar1.Maximum = 0;
-			Label2.Text = "";
+			Label1.Text = "";
 			
 		}
 		
