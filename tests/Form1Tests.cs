@@ -45,7 +45,8 @@ public class Form1Tests
 		return file;
 	}
 
-	// Runs Form1 in the run folder as Main does, and the job once it is shown.
+	// Runs Form1 in the run folder as Main does, and the job once it is shown. Its polling goes on, as in the
+	// program, until the process ends, so every run folder that a form starts in keeps fastboot.exe.
 	static void WithForm(string dir, Action<Form1> job)
 	{
 		Exception error = null;
@@ -78,6 +79,7 @@ public class Form1Tests
 		Assert.True(done());
 	}
 
+	// Mono's own dialogs keep their file name box, buttons and message in these fields.
 	static object Hidden(object owner, Type type, string field)
 	{
 		return type.GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
