@@ -49,18 +49,22 @@ public class Form1Tests
 	// program, until the process ends, so every run folder that a form starts in keeps fastboot.exe.
 	static void WithForm(string dir, Action<Form1> job)
 	{
-		Exception error = null;
+		Exception error = new Exception("the form was never shown");
 		Directory.SetCurrentDirectory(dir);
 		var thread = new Thread(() =>
 		{
-			var form = new Form1();
-			form.Shown += (s, e) =>
+			try
 			{
-				try { job(form); }
-				catch (Exception ex) { error = ex; }
-				form.Close();
-			};
-			Application.Run(form);
+				var form = new Form1();
+				form.Shown += (s, e) =>
+				{
+					try { error = null; job(form); }
+					catch (Exception ex) { error = ex; }
+					form.Close();
+				};
+				Application.Run(form);
+			}
+			catch (Exception ex) { error = ex; }
 		});
 		thread.SetApartmentState(ApartmentState.STA);
 		thread.Start();
