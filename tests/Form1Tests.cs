@@ -56,6 +56,8 @@ public class Form1Tests
 			try
 			{
 				var form = new Form1();
+				// Mono's dialog would otherwise open in the folder it last used, which a test may have deleted.
+				form.OpenFileDialog1.InitialDirectory = Path.Combine(dir, "images");
 				form.Shown += (s, e) =>
 				{
 					try { error = null; job(form); }
