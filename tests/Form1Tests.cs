@@ -255,8 +255,8 @@ public class Form1Tests
 			form.CheckBox7.Checked = true;
 			form.Button13.PerformClick();
 			Until(() => form.ProgressBar1.Value == 3);
-			foreach (var partition in new[] { "system", "boot", "cache" })
-				Assert.Equal(File.ReadAllBytes(Path.Combine(dir, "images", partition + ".img")), File.ReadAllBytes(Path.Combine(dir, "phone", partition + ".img")));
+			foreach (var image in new[] { system, boot, cache })
+				Assert.Equal(File.ReadAllBytes(image), File.ReadAllBytes(Path.Combine(dir, "phone", Path.GetFileName(image))));
 			Assert.False(File.Exists(Path.Combine(dir, "phone", "preload.img")));
 			Assert.False(form.CheckBox7.Checked);
 			Assert.EndsWith("Flash process stared.\nFlashing system done\nFlashing boot done\nFlashing cache done\n", form.RichTextBox1.Text.Replace("\r", ""));
