@@ -103,51 +103,53 @@ namespace Nokia_X_Flasher
 		{
 			
 			
-			RichTextBox1.Text = RichTextBox1.Text + "Checking files..." + "\r\n";
+			Invoke(new MethodInvoker(() => RichTextBox1.Text = RichTextBox1.Text + "Checking files..." + "\r\n"));
 			checked
 			{
-				if (TextBox7.Text == "")
-					CheckBox1.Checked = false;
-				if (TextBox6.Text == "")
-					CheckBox2.Checked = false;
-				if (TextBox5.Text == "")
-					CheckBox3.Checked = false;
-				if (TextBox3.Text == "")
-					CheckBox6.Checked = false;
-				if (TextBox2.Text == "")
-					CheckBox5.Checked = false;
-				if (TextBox1.Text == "")
-					CheckBox4.Checked = false;
-				if (TextBox4.Text == "")
-					CheckBox7.Checked = false;
-				
 				int mx = 0;
 				int i = 0;
+				Invoke(new MethodInvoker(() =>
+				{
+					if (TextBox7.Text == "")
+						CheckBox1.Checked = false;
+					if (TextBox6.Text == "")
+						CheckBox2.Checked = false;
+					if (TextBox5.Text == "")
+						CheckBox3.Checked = false;
+					if (TextBox3.Text == "")
+						CheckBox6.Checked = false;
+					if (TextBox2.Text == "")
+						CheckBox5.Checked = false;
+					if (TextBox1.Text == "")
+						CheckBox4.Checked = false;
+					if (TextBox4.Text == "")
+						CheckBox7.Checked = false;
+					
+					if (CheckBox1.Checked)
+						mx += 1;
+					if (CheckBox2.Checked)
+						mx += 1;
+					if (CheckBox3.Checked)
+						mx += 1;
+					if (CheckBox4.Checked)
+						mx += 1;
+					if (CheckBox5.Checked)
+						mx += 1;
+					if (CheckBox6.Checked)
+						mx += 1;
+					if (CheckBox7.Checked)
+						mx += 1;
+					Label1.Text = "(" + Conversions.ToString(i) + "/" + Conversions.ToString(mx) + ")";
+					
+					RichTextBox1.Text = RichTextBox1.Text + "Flash process stared." + "\r\n";
+					
+					ProgressBar1.Value = i;
+					ProgressBar1.Maximum = mx;
+				}));
 				
-				if (CheckBox1.Checked)
-					mx += 1;
-				if (CheckBox2.Checked)
-					mx += 1;
-				if (CheckBox3.Checked)
-					mx += 1;
-				if (CheckBox4.Checked)
-					mx += 1;
-				if (CheckBox5.Checked)
-					mx += 1;
-				if (CheckBox6.Checked)
-					mx += 1;
-				if (CheckBox7.Checked)
-					mx += 1;
-				Label1.Text = "(" + Conversions.ToString(i) + "/" + Conversions.ToString(mx) + ")";
-				
-				RichTextBox1.Text = RichTextBox1.Text + "Flash process stared." + "\r\n";
-				
-				ProgressBar1.Value = i;
-				ProgressBar1.Maximum = mx;
-				
-				if (CheckBox1.Checked)
+				if ((bool)Invoke(new Func<bool>(() => CheckBox1.Checked)))
 				{
-					ProcessStartInfo myProcessStartInfo = new ProcessStartInfo("fastboot.exe", "-i 0x0421 flash system \"" + TextBox7.Text + "\"");
+					ProcessStartInfo myProcessStartInfo = new ProcessStartInfo("fastboot.exe", "-i 0x0421 flash system \"" + (string)Invoke(new Func<string>(() => TextBox7.Text)) + "\"");
 					myProcessStartInfo.UseShellExecute = false;
 					myProcessStartInfo.CreateNoWindow = true;
 					myProcessStartInfo.RedirectStandardOutput = true;
@@ -157,20 +159,29 @@ namespace Nokia_X_Flasher
 					myProcess.Start();
 					
 					StreamReader myStreamReader = myProcess.StandardOutput;
+					string myError = myProcess.StandardError.ReadToEnd();
 					myProcess.WaitForExit();
 					
-					RichTextBox1.Text = RichTextBox1.Text + "Flashing system done" + "\r\n";
+					if (myProcess.ExitCode == 0)
+					{
+						Invoke(new MethodInvoker(() => RichTextBox1.Text = RichTextBox1.Text + "Flashing system done" + "\r\n"));
+						i += 1;
+					}
+					else
+						Invoke(new MethodInvoker(() => RichTextBox1.Text = RichTextBox1.Text + "Flashing system failed" + "\r\n" + myError));
 					
 					myStreamReader.Close();
 					myProcess.Close();
-					i += 1;
-					Label1.Text = "(" + Conversions.ToString(i) + "/" + Conversions.ToString(mx) + ")";
-					ProgressBar1.Value = i;
-					ProgressBar1.Maximum = mx;
+					Invoke(new MethodInvoker(() =>
+					{
+						Label1.Text = "(" + Conversions.ToString(i) + "/" + Conversions.ToString(mx) + ")";
+						ProgressBar1.Value = i;
+						ProgressBar1.Maximum = mx;
+					}));
 				}
-				if (CheckBox2.Checked)
+				if ((bool)Invoke(new Func<bool>(() => CheckBox2.Checked)))
 				{
-					ProcessStartInfo myProcessStartInfo = new ProcessStartInfo("fastboot.exe", "-i 0x0421 flash boot \"" + TextBox6.Text + "\"");
+					ProcessStartInfo myProcessStartInfo = new ProcessStartInfo("fastboot.exe", "-i 0x0421 flash boot \"" + (string)Invoke(new Func<string>(() => TextBox6.Text)) + "\"");
 					myProcessStartInfo.UseShellExecute = false;
 					myProcessStartInfo.CreateNoWindow = true;
 					myProcessStartInfo.RedirectStandardOutput = true;
@@ -180,20 +191,29 @@ namespace Nokia_X_Flasher
 					myProcess.Start();
 					
 					StreamReader myStreamReader = myProcess.StandardOutput;
+					string myError = myProcess.StandardError.ReadToEnd();
 					myProcess.WaitForExit();
 					
-					RichTextBox1.Text = RichTextBox1.Text + "Flashing boot done" + "\r\n";
+					if (myProcess.ExitCode == 0)
+					{
+						Invoke(new MethodInvoker(() => RichTextBox1.Text = RichTextBox1.Text + "Flashing boot done" + "\r\n"));
+						i += 1;
+					}
+					else
+						Invoke(new MethodInvoker(() => RichTextBox1.Text = RichTextBox1.Text + "Flashing boot failed" + "\r\n" + myError));
 					
 					myStreamReader.Close();
 					myProcess.Close();
-					i += 1;
-					Label1.Text = "(" + Conversions.ToString(i) + "/" + Conversions.ToString(mx) + ")";
-					ProgressBar1.Value = i;
-					ProgressBar1.Maximum = mx;
+					Invoke(new MethodInvoker(() =>
+					{
+						Label1.Text = "(" + Conversions.ToString(i) + "/" + Conversions.ToString(mx) + ")";
+						ProgressBar1.Value = i;
+						ProgressBar1.Maximum = mx;
+					}));
 				}
-				if (CheckBox3.Checked)
+				if ((bool)Invoke(new Func<bool>(() => CheckBox3.Checked)))
 				{
-					ProcessStartInfo myProcessStartInfo = new ProcessStartInfo("fastboot.exe", "-i 0x0421 flash recovery \"" + TextBox5.Text + "\"");
+					ProcessStartInfo myProcessStartInfo = new ProcessStartInfo("fastboot.exe", "-i 0x0421 flash recovery \"" + (string)Invoke(new Func<string>(() => TextBox5.Text)) + "\"");
 					myProcessStartInfo.UseShellExecute = false;
 					myProcessStartInfo.CreateNoWindow = true;
 					myProcessStartInfo.RedirectStandardOutput = true;
@@ -203,20 +223,29 @@ namespace Nokia_X_Flasher
 					myProcess.Start();
 					
 					StreamReader myStreamReader = myProcess.StandardOutput;
+					string myError = myProcess.StandardError.ReadToEnd();
 					myProcess.WaitForExit();
 					
-					RichTextBox1.Text = RichTextBox1.Text + "Flashing recovery done" + "\r\n";
+					if (myProcess.ExitCode == 0)
+					{
+						Invoke(new MethodInvoker(() => RichTextBox1.Text = RichTextBox1.Text + "Flashing recovery done" + "\r\n"));
+						i += 1;
+					}
+					else
+						Invoke(new MethodInvoker(() => RichTextBox1.Text = RichTextBox1.Text + "Flashing recovery failed" + "\r\n" + myError));
 					
 					myStreamReader.Close();
 					myProcess.Close();
-					i += 1;
-					Label1.Text = "(" + Conversions.ToString(i) + "/" + Conversions.ToString(mx) + ")";
-					ProgressBar1.Value = i;
-					ProgressBar1.Maximum = mx;
+					Invoke(new MethodInvoker(() =>
+					{
+						Label1.Text = "(" + Conversions.ToString(i) + "/" + Conversions.ToString(mx) + ")";
+						ProgressBar1.Value = i;
+						ProgressBar1.Maximum = mx;
+					}));
 				}
-				if (CheckBox6.Checked)
+				if ((bool)Invoke(new Func<bool>(() => CheckBox6.Checked)))
 				{
-					ProcessStartInfo myProcessStartInfo = new ProcessStartInfo("fastboot.exe", "-i 0x0421 flash variant \"" + TextBox3.Text + "\"");
+					ProcessStartInfo myProcessStartInfo = new ProcessStartInfo("fastboot.exe", "-i 0x0421 flash variant \"" + (string)Invoke(new Func<string>(() => TextBox3.Text)) + "\"");
 					myProcessStartInfo.UseShellExecute = false;
 					myProcessStartInfo.CreateNoWindow = true;
 					myProcessStartInfo.RedirectStandardOutput = true;
@@ -226,20 +255,29 @@ namespace Nokia_X_Flasher
 					myProcess.Start();
 					
 					StreamReader myStreamReader = myProcess.StandardOutput;
+					string myError = myProcess.StandardError.ReadToEnd();
 					myProcess.WaitForExit();
 					
-					RichTextBox1.Text = RichTextBox1.Text + "Flashing vendor done" + "\r\n";
+					if (myProcess.ExitCode == 0)
+					{
+						Invoke(new MethodInvoker(() => RichTextBox1.Text = RichTextBox1.Text + "Flashing vendor done" + "\r\n"));
+						i += 1;
+					}
+					else
+						Invoke(new MethodInvoker(() => RichTextBox1.Text = RichTextBox1.Text + "Flashing vendor failed" + "\r\n" + myError));
 					
 					myStreamReader.Close();
 					myProcess.Close();
-					i += 1;
-					Label1.Text = "(" + Conversions.ToString(i) + "/" + Conversions.ToString(mx) + ")";
-					ProgressBar1.Value = i;
-					ProgressBar1.Maximum = mx;
+					Invoke(new MethodInvoker(() =>
+					{
+						Label1.Text = "(" + Conversions.ToString(i) + "/" + Conversions.ToString(mx) + ")";
+						ProgressBar1.Value = i;
+						ProgressBar1.Maximum = mx;
+					}));
 				}
-				if (CheckBox5.Checked)
+				if ((bool)Invoke(new Func<bool>(() => CheckBox5.Checked)))
 				{
-					ProcessStartInfo myProcessStartInfo = new ProcessStartInfo("fastboot.exe", "-i 0x0421 flash data \"" + TextBox2.Text + "\"");
+					ProcessStartInfo myProcessStartInfo = new ProcessStartInfo("fastboot.exe", "-i 0x0421 flash data \"" + (string)Invoke(new Func<string>(() => TextBox2.Text)) + "\"");
 					myProcessStartInfo.UseShellExecute = false;
 					myProcessStartInfo.CreateNoWindow = true;
 					myProcessStartInfo.RedirectStandardOutput = true;
@@ -249,20 +287,29 @@ namespace Nokia_X_Flasher
 					myProcess.Start();
 					
 					StreamReader myStreamReader = myProcess.StandardOutput;
+					string myError = myProcess.StandardError.ReadToEnd();
 					myProcess.WaitForExit();
 					
-					RichTextBox1.Text = RichTextBox1.Text + "Flashing data done" + "\r\n";
+					if (myProcess.ExitCode == 0)
+					{
+						Invoke(new MethodInvoker(() => RichTextBox1.Text = RichTextBox1.Text + "Flashing data done" + "\r\n"));
+						i += 1;
+					}
+					else
+						Invoke(new MethodInvoker(() => RichTextBox1.Text = RichTextBox1.Text + "Flashing data failed" + "\r\n" + myError));
 					
 					myStreamReader.Close();
 					myProcess.Close();
-					i += 1;
-					Label1.Text = "(" + Conversions.ToString(i) + "/" + Conversions.ToString(mx) + ")";
-					ProgressBar1.Value = i;
-					ProgressBar1.Maximum = mx;
+					Invoke(new MethodInvoker(() =>
+					{
+						Label1.Text = "(" + Conversions.ToString(i) + "/" + Conversions.ToString(mx) + ")";
+						ProgressBar1.Value = i;
+						ProgressBar1.Maximum = mx;
+					}));
 				}
-				if (CheckBox4.Checked)
+				if ((bool)Invoke(new Func<bool>(() => CheckBox4.Checked)))
 				{
-					ProcessStartInfo myProcessStartInfo = new ProcessStartInfo("fastboot.exe", "-i 0x0421 flash cache \"" + TextBox1.Text + "\"");
+					ProcessStartInfo myProcessStartInfo = new ProcessStartInfo("fastboot.exe", "-i 0x0421 flash cache \"" + (string)Invoke(new Func<string>(() => TextBox1.Text)) + "\"");
 					myProcessStartInfo.UseShellExecute = false;
 					myProcessStartInfo.CreateNoWindow = true;
 					myProcessStartInfo.RedirectStandardOutput = true;
@@ -272,20 +319,29 @@ namespace Nokia_X_Flasher
 					myProcess.Start();
 					
 					StreamReader myStreamReader = myProcess.StandardOutput;
+					string myError = myProcess.StandardError.ReadToEnd();
 					myProcess.WaitForExit();
 					
-					RichTextBox1.Text = RichTextBox1.Text + "Flashing cache done" + "\r\n";
+					if (myProcess.ExitCode == 0)
+					{
+						Invoke(new MethodInvoker(() => RichTextBox1.Text = RichTextBox1.Text + "Flashing cache done" + "\r\n"));
+						i += 1;
+					}
+					else
+						Invoke(new MethodInvoker(() => RichTextBox1.Text = RichTextBox1.Text + "Flashing cache failed" + "\r\n" + myError));
 					
 					myStreamReader.Close();
 					myProcess.Close();
-					i += 1;
-					Label1.Text = "(" + Conversions.ToString(i) + "/" + Conversions.ToString(mx) + ")";
-					ProgressBar1.Value = i;
-					ProgressBar1.Maximum = mx;
+					Invoke(new MethodInvoker(() =>
+					{
+						Label1.Text = "(" + Conversions.ToString(i) + "/" + Conversions.ToString(mx) + ")";
+						ProgressBar1.Value = i;
+						ProgressBar1.Maximum = mx;
+					}));
 				}
-				if (CheckBox7.Checked)
+				if ((bool)Invoke(new Func<bool>(() => CheckBox7.Checked)))
 				{
-					ProcessStartInfo myProcessStartInfo = new ProcessStartInfo("fastboot.exe", "-i 0x0421 flash preload \"" + TextBox4.Text + "\"");
+					ProcessStartInfo myProcessStartInfo = new ProcessStartInfo("fastboot.exe", "-i 0x0421 flash preload \"" + (string)Invoke(new Func<string>(() => TextBox4.Text)) + "\"");
 					myProcessStartInfo.UseShellExecute = false;
 					myProcessStartInfo.CreateNoWindow = true;
 					myProcessStartInfo.RedirectStandardOutput = true;
@@ -295,16 +351,25 @@ namespace Nokia_X_Flasher
 					myProcess.Start();
 					
 					StreamReader myStreamReader = myProcess.StandardOutput;
+					string myError = myProcess.StandardError.ReadToEnd();
 					myProcess.WaitForExit();
 					
-					RichTextBox1.Text = RichTextBox1.Text + "Flashing preload done" + "\r\n";
+					if (myProcess.ExitCode == 0)
+					{
+						Invoke(new MethodInvoker(() => RichTextBox1.Text = RichTextBox1.Text + "Flashing preload done" + "\r\n"));
+						i += 1;
+					}
+					else
+						Invoke(new MethodInvoker(() => RichTextBox1.Text = RichTextBox1.Text + "Flashing preload failed" + "\r\n" + myError));
 					
 					myStreamReader.Close();
 					myProcess.Close();
-					i += 1;
-					Label1.Text = "(" + Conversions.ToString(i) + "/" + Conversions.ToString(mx) + ")";
-					ProgressBar1.Value = i;
-					ProgressBar1.Maximum = mx;
+					Invoke(new MethodInvoker(() =>
+					{
+						Label1.Text = "(" + Conversions.ToString(i) + "/" + Conversions.ToString(mx) + ")";
+						ProgressBar1.Value = i;
+						ProgressBar1.Maximum = mx;
+					}));
 				}
 				
 				
@@ -319,7 +384,7 @@ namespace Nokia_X_Flasher
 			do
 			{
 				//keep polling whether the device is connected and enable the buttons accordingly
-				Label3.Text = Conversions.ToString(Conversions.ToDouble(Label3.Text) + 1);
+				Invoke(new MethodInvoker(() => Label3.Text = Conversions.ToString(Conversions.ToDouble(Label3.Text) + 1)));
 				
 				Thread.Sleep(100);
 				string myString;
@@ -338,37 +403,40 @@ namespace Nokia_X_Flasher
 				myString = myStreamReader.ReadToEnd();
 				myProcess.WaitForExit();
 				
-				if (myString == "")
+				Invoke(new MethodInvoker(() =>
 				{
-					Button2.Enabled = false;
-					Button3.Enabled = false;
-					Button14.Enabled = false;
-					Button13.Enabled = false;
-					Button12.Enabled = false;
-					Button7.Enabled = false;
-					Button6.Enabled = false;
-					Button5.Enabled = false;
-					Button8.Enabled = false;
-					Button10.Enabled = false;
-					Button9.Enabled = false;
+					if (myString == "")
+					{
+						Button2.Enabled = false;
+						Button3.Enabled = false;
+						Button14.Enabled = false;
+						Button13.Enabled = false;
+						Button12.Enabled = false;
+						Button7.Enabled = false;
+						Button6.Enabled = false;
+						Button5.Enabled = false;
+						Button8.Enabled = false;
+						Button10.Enabled = false;
+						Button9.Enabled = false;
 
 
 
-				}
-				else
-				{
-					Button2.Enabled = true;
-					Button3.Enabled = true;
-					Button14.Enabled = true;
-					Button13.Enabled = true;
-					Button12.Enabled = true;
-					Button7.Enabled = true;
-					Button6.Enabled = true;
-					Button5.Enabled = true;
-					Button8.Enabled =true ;
-					Button10.Enabled = true;
-					Button9.Enabled = true;
-				}
+					}
+					else
+					{
+						Button2.Enabled = true;
+						Button3.Enabled = true;
+						Button14.Enabled = true;
+						Button13.Enabled = true;
+						Button12.Enabled = true;
+						Button7.Enabled = true;
+						Button6.Enabled = true;
+						Button5.Enabled = true;
+						Button8.Enabled =true ;
+						Button10.Enabled = true;
+						Button9.Enabled = true;
+					}
+				}));
 				
 				myStreamReader.Close();
 				myProcess.Close();
@@ -462,8 +530,13 @@ namespace Nokia_X_Flasher
 			
 			StreamReader myStreamReader = myProcess.StandardOutput;
 			string myString = myStreamReader.ReadToEnd();
+			string myError = myProcess.StandardError.ReadToEnd();
+			myProcess.WaitForExit();
 			
-			RichTextBox1.Text = RichTextBox1.Text + "Device rebooted" + "\r\n";
+			if (myProcess.ExitCode == 0)
+				RichTextBox1.Text = RichTextBox1.Text + "Device rebooted" + "\r\n";
+			else
+				RichTextBox1.Text = RichTextBox1.Text + "Reboot failed" + "\r\n" + myError;
 			
 			myStreamReader.Close();
 			myProcess.Close();
@@ -533,8 +606,13 @@ namespace Nokia_X_Flasher
 			
 			StreamReader myStreamReader = myProcess.StandardOutput;
 			string myString = myStreamReader.ReadToEnd();
+			string myError = myProcess.StandardError.ReadToEnd();
+			myProcess.WaitForExit();
 			
-			RichTextBox1.Text = RichTextBox1.Text + "Device rebooted" + "\r\n";
+			if (myProcess.ExitCode == 0)
+				RichTextBox1.Text = RichTextBox1.Text + "Device rebooted" + "\r\n";
+			else
+				RichTextBox1.Text = RichTextBox1.Text + "Reboot failed" + "\r\n" + myError;
 			
 			myStreamReader.Close();
 			myProcess.Close();

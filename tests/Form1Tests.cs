@@ -45,8 +45,8 @@ public class Form1Tests
 		return file;
 	}
 
-	// Runs Form1 in the run folder as Main does, and the job once it is shown. Its polling goes on, as in the
-	// program, until the process ends, so every run folder that a form starts in keeps fastboot.exe.
+	// Runs Form1 in the run folder as Main does, and the job once it is shown. Form1_Load turns off the check that
+	// throws when a control is touched from another thread than its window's; the job runs with it back on.
 	static void WithForm(string dir, Action<Form1> job)
 	{
 		Exception error = new Exception("the form was never shown");
@@ -60,6 +60,7 @@ public class Form1Tests
 				form.OpenFileDialog1.InitialDirectory = Path.Combine(dir, "images");
 				form.Shown += (s, e) =>
 				{
+					Control.CheckForIllegalCrossThreadCalls = true;
 					try { error = null; job(form); }
 					catch (Exception ex) { error = ex; }
 					form.Close();
@@ -183,18 +184,27 @@ public class Form1Tests
 		});
 	}
 
-	// Reboot (Button2) leaves fastboot mode; Reboot Bootloader (Button3) comes back to it.
+	// Reboot (Button2) leaves fastboot mode; Reboot Bootloader (Button3) comes back to it. A phone unplugged
+	// before the buttons follow it is not rebooted.
 	[Theory]
 	[InlineData("Button2", "android")]
 	[InlineData("Button3", "fastboot")]
+	[InlineData("Button2", null)]
 	public void Reboot_PutsThePhoneInItsMode(string button, string mode)
 	{
 		string dir = RunFolder(button);
 		WithForm(dir, form =>
 		{
+			if (mode == null)
+				Directory.Move(Path.Combine(dir, "phone"), Path.Combine(dir, "unplugged"));
 			((Button)typeof(Form1).GetProperty(button, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).PerformClick();
-			Assert.EndsWith("Device rebooted\n", form.RichTextBox1.Text.Replace("\r", ""));
-			Assert.Equal(mode + "\n", File.ReadAllText(Path.Combine(dir, "phone", "mode")));
+			if (mode == null)
+				Assert.EndsWith("Reboot failed\nerror: no device in fastboot mode answers\n", form.RichTextBox1.Text.Replace("\r", ""));
+			else
+			{
+				Assert.EndsWith("Device rebooted\n", form.RichTextBox1.Text.Replace("\r", ""));
+				Assert.Equal(mode + "\n", File.ReadAllText(Path.Combine(dir, "phone", "mode")));
+			}
 		});
 	}
 
@@ -242,8 +252,11 @@ public class Form1Tests
 		});
 	}
 
-	[Fact]
-	public void Flashing_WritesEachTickedRowInOrder()
+	// A row whose image cannot be loaded is logged with fastboot's error and not counted; the next rows go on.
+	[Theory]
+	[InlineData(true)]
+	[InlineData(false)]
+	public void Flashing_WritesEachTickedRowInOrder(bool bootLoads)
 	{
 		string dir = RunFolder("flash");
 		WithForm(dir, form =>
@@ -253,15 +266,17 @@ public class Form1Tests
 			Answer(form.Button5.PerformClick, Pick(form, boot));
 			Answer(form.Button14.PerformClick, Pick(form, system));
 			form.CheckBox7.Checked = true;
+			if (!bootLoads)
+				File.Delete(boot);
 			form.Button13.PerformClick();
-			Until(() => form.ProgressBar1.Value == 3);
-			foreach (var image in new[] { system, boot, cache })
+			Until(() => form.Label1.Text == (bootLoads ? "(3/3)" : "(2/3)"));
+			foreach (var image in bootLoads ? new[] { system, boot, cache } : new[] { system, cache })
 				Assert.Equal(File.ReadAllBytes(image), File.ReadAllBytes(Path.Combine(dir, "phone", Path.GetFileName(image))));
+			Assert.Equal(bootLoads, File.Exists(Path.Combine(dir, "phone", "boot.img")));
 			Assert.False(File.Exists(Path.Combine(dir, "phone", "preload.img")));
 			Assert.False(form.CheckBox7.Checked);
-			Assert.EndsWith("Flash process stared.\nFlashing system done\nFlashing boot done\nFlashing cache done\n", form.RichTextBox1.Text.Replace("\r", ""));
-			Assert.Equal("(3/3)", form.Label1.Text);
-			Assert.Equal(3, form.ProgressBar1.Value);
+			Assert.EndsWith("Flash process stared.\nFlashing system done\n" + (bootLoads ? "Flashing boot done\n" : "Flashing boot failed\nerror: cannot load '" + boot + "'\n") + "Flashing cache done\n", form.RichTextBox1.Text.Replace("\r", ""));
+			Assert.Equal(bootLoads ? 3 : 2, form.ProgressBar1.Value);
 			Assert.Equal(3, form.ProgressBar1.Maximum);
 		});
 	}
