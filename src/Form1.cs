@@ -454,13 +454,13 @@ namespace Nokia_X_Flasher
 			BackgroundWorker2.RunWorkerAsync();
 			
 			string fastboot;
-			string abd;
+			string adb;
 			fastboot = "False";
-			abd = "False";
+			adb = "False";
 			if (MyProject.Computer.FileSystem.FileExists("fastboot.exe"))
 				fastboot = "True";
 			if (MyProject.Computer.FileSystem.FileExists("adb.exe"))
-				abd = "True";
+				adb = "True";
 			
 			if (fastboot == "False")
 			{
@@ -469,7 +469,7 @@ namespace Nokia_X_Flasher
 			}
 			else
 			{
-				if (abd == "False")
+				if (adb == "False")
 				{
 					Interaction.MsgBox("Some file is not found or corrupted! Please reinstall software!" + " (Error 02)", MsgBoxStyle.Critical, null);
 					ProjectData.EndApp();
