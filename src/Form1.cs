@@ -570,7 +570,6 @@ namespace Nokia_X_Flasher
 			if (OpenFileDialog1.ShowDialog() == DialogResult.OK)
 			{
 				
-				FileInfo fi1 = new FileInfo(OpenFileDialog1.FileName);
 				TextBox7.Text = OpenFileDialog1.FileName;
 				
 				CheckBox1.Checked = true;
@@ -584,7 +583,6 @@ namespace Nokia_X_Flasher
 			if (OpenFileDialog1.ShowDialog() == DialogResult.OK)
 			{
 				
-				FileInfo fi1 = new FileInfo(OpenFileDialog1.FileName);
 				TextBox6.Text = OpenFileDialog1.FileName;
 				
 				CheckBox2.Checked = true;
@@ -624,7 +622,6 @@ namespace Nokia_X_Flasher
 			if (OpenFileDialog1.ShowDialog() == DialogResult.OK)
 			{
 				
-				FileInfo fi1 = new FileInfo(OpenFileDialog1.FileName);
 				TextBox5.Text = OpenFileDialog1.FileName;
 				
 				CheckBox3.Checked = true;
@@ -638,7 +635,6 @@ namespace Nokia_X_Flasher
 			if (OpenFileDialog1.ShowDialog() == DialogResult.OK)
 			{
 				
-				FileInfo fi1 = new FileInfo(OpenFileDialog1.FileName);
 				TextBox3.Text = OpenFileDialog1.FileName;
 				
 				CheckBox6.Checked = true;
@@ -656,7 +652,6 @@ namespace Nokia_X_Flasher
 			if (OpenFileDialog1.ShowDialog() == DialogResult.OK) //if user clicked ok
 			{
 				
-				FileInfo fi1 = new FileInfo(OpenFileDialog1.FileName);
 				TextBox2.Text = OpenFileDialog1.FileName;
 				
 				result = Interaction.MsgBox("Are you sure? Your data will be wiped if you flash this partition.", MsgBoxStyle.YesNo, null);
@@ -678,7 +673,6 @@ namespace Nokia_X_Flasher
 			if (OpenFileDialog1.ShowDialog() == DialogResult.OK)
 			{
 				
-				FileInfo fi1 = new FileInfo(OpenFileDialog1.FileName);
 				TextBox1.Text = OpenFileDialog1.FileName;
 				
 				CheckBox4.Checked = true;
@@ -693,7 +687,6 @@ namespace Nokia_X_Flasher
 			if (OpenFileDialog1.ShowDialog() == DialogResult.OK)
 			{
 				
-				FileInfo fi1 = new FileInfo(OpenFileDialog1.FileName);
 				TextBox4.Text = OpenFileDialog1.FileName;
 				
 				CheckBox7.Checked = true;
