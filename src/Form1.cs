@@ -5,7 +5,6 @@ using System.Diagnostics;
 using Microsoft.VisualBasic;
 using System.ComponentModel;
 using System.Threading;
-using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic.CompilerServices;
 using Nokia_X_Flasher.My;
 
@@ -447,7 +446,6 @@ namespace Nokia_X_Flasher
 			while (true);
 		}
 		
-		[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
 		private void Form1_Load(object sender, EventArgs e)
 		{
 			CheckForIllegalCrossThreadCalls = false;
