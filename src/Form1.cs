@@ -527,7 +527,7 @@ namespace Nokia_X_Flasher
 			myProcess.Start();
 			
 			StreamReader myStreamReader = myProcess.StandardOutput;
-			string myString = myStreamReader.ReadToEnd();
+			myStreamReader.ReadToEnd();
 			string myError = myProcess.StandardError.ReadToEnd();
 			myProcess.WaitForExit();
 			
@@ -601,7 +601,7 @@ namespace Nokia_X_Flasher
 			myProcess.Start();
 			
 			StreamReader myStreamReader = myProcess.StandardOutput;
-			string myString = myStreamReader.ReadToEnd();
+			myStreamReader.ReadToEnd();
 			string myError = myProcess.StandardError.ReadToEnd();
 			myProcess.WaitForExit();
 			
